@@ -20,8 +20,11 @@ namespace MIBERA.Workflow.Host {
             DocumentService service = new DocumentService();
             exchange.AddService(service);
             List<Document> documents = new List<Document>();
-            runtime.WorkflowCompleted += (sender, e) => documents.Single(d => d.WorkflowInstanceId == e.WorkflowInstance.InstanceId).State = "completed";
-            runtime.WorkflowTerminated += (sender, e) => documents.Single(d => d.WorkflowInstanceId == e.WorkflowInstance.InstanceId).State = "terminated";
+            void End(WorkflowEventArgs e, string state) {
+                documents.Single(d => d.WorkflowInstanceId == e.WorkflowInstance.InstanceId).State = state;
+            }
+            runtime.WorkflowCompleted += (sender, e) => End(e, "completed");
+            runtime.WorkflowTerminated += (sender, e) => End(e, "terminated");
             string line;
             while ((line = input.ReadLine()) != null) {
                 string[] words = line.Split(' ', StringSplitOptions.RemoveEmptyEntries);

@@ -1,10 +1,22 @@
 // A stand-in for Windows Workflow Foundation 3 (System.Workflow.Runtime), which neither .NET nor Mono ships:
-// as WF3's manual scheduler does, it runs an instance on the caller's thread up to its next wait or its end.
+// Start and a delivered event only schedule an instance; as WF3's manual scheduler does, RunWorkflow then runs it
+// on the caller's thread up to its next wait or its end. No other scheduler is stood in for.
+namespace System.Workflow.Runtime.Hosting {
+    public sealed class ManualWorkflowSchedulerService {
+        internal WorkflowRuntime Runtime { get; set; }
+
+        public bool RunWorkflow(Guid workflowInstanceId) {
+            return this.Runtime.Run(workflowInstanceId);
+        }
+    }
+}
+
 namespace System.Workflow.Runtime {
     using System.Collections.Generic;
     using System.Linq;
     using System.Workflow.Activities;
     using System.Workflow.ComponentModel;
+    using System.Workflow.Runtime.Hosting;
 
     public sealed class WorkflowRuntime {
         private readonly Dictionary<Guid, WorkflowInstance> instances = new Dictionary<Guid, WorkflowInstance>();
@@ -16,6 +28,8 @@ namespace System.Workflow.Runtime {
         public void AddService(object service) {
             if (service is ExternalDataExchangeService exchange) {
                 exchange.Runtime = this;
+            } else if (service is ManualWorkflowSchedulerService scheduler) {
+                scheduler.Runtime = this;
             }
         }
 
@@ -37,7 +51,15 @@ namespace System.Workflow.Runtime {
                 throw new EventDeliveryFailedException($"Event \"{eventName}\" on interface type \"{interfaceType}\" for instance id \"{e.InstanceId}\" cannot be delivered.");
             }
             handler.Received = e;
+            instance.Scheduled = true;
+        }
+
+        internal bool Run(Guid instanceId) {
+            if (!this.instances.TryGetValue(instanceId, out WorkflowInstance instance) || !instance.Scheduled) {
+                return false;
+            }
             instance.Resume();
+            return true;
         }
 
         internal void End(WorkflowInstance instance, bool terminated) {
@@ -60,11 +82,14 @@ namespace System.Workflow.Runtime {
 
         internal IList<HandleExternalEventActivity> Waiting { get; private set; } = [];
 
+        internal bool Scheduled { get; set; }
+
         public void Start() {
-            this.Resume();
+            this.Scheduled = true;
         }
 
         internal void Resume() {
+            this.Scheduled = false;
             this.Waiting = [];
             try {
                 if (this.steps.MoveNext()) {

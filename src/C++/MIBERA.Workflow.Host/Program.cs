@@ -5,6 +5,7 @@ namespace MIBERA.Workflow.Host {
     using System.Linq;
     using System.Workflow.Activities;
     using System.Workflow.Runtime;
+    using System.Workflow.Runtime.Hosting;
 
     // Does the web application's part: posts the CarbonateProjectpurchaserequest form with its btnSubmit,
     // which starts MyWorkflow, then presses each holder's Approve or Reject.
@@ -17,6 +18,8 @@ namespace MIBERA.Workflow.Host {
             WorkflowRuntime runtime = new WorkflowRuntime();
             ExternalDataExchangeService exchange = new ExternalDataExchangeService();
             runtime.AddService(exchange);
+            ManualWorkflowSchedulerService scheduler = new ManualWorkflowSchedulerService();
+            runtime.AddService(scheduler);
             DocumentService service = new DocumentService();
             exchange.AddService(service);
             List<Document> documents = new List<Document>();
@@ -29,12 +32,12 @@ namespace MIBERA.Workflow.Host {
             while ((line = input.ReadLine()) != null) {
                 string[] words = line.Split(' ', StringSplitOptions.RemoveEmptyEntries);
                 if (words.Length > 0) {
-                    output.WriteLine(Execute(words, runtime, service, documents));
+                    output.WriteLine(Execute(words, runtime, scheduler, service, documents));
                 }
             }
         }
 
-        private static string Execute(string[] words, WorkflowRuntime runtime, DocumentService service, List<Document> documents) {
+        private static string Execute(string[] words, WorkflowRuntime runtime, ManualWorkflowSchedulerService scheduler, DocumentService service, List<Document> documents) {
             if (words[0] == "submit") {
                 if (words.Length < 2 || words[1].Contains('=')) {
                     return "submit needs an initiator: submit INITIATOR NAME=VALUE ...";
@@ -54,6 +57,7 @@ namespace MIBERA.Workflow.Host {
                 });
                 document.WorkflowInstanceId = instance.InstanceId;
                 instance.Start();
+                scheduler.RunWorkflow(instance.InstanceId);
                 return document.ToString();
             }
             if (words[0] != "approve" && words[0] != "reject") {
@@ -72,6 +76,7 @@ namespace MIBERA.Workflow.Host {
             } catch (EventDeliveryFailedException) {
                 return $"not waiting for {words[0]}: {target}";
             }
+            scheduler.RunWorkflow(target.WorkflowInstanceId);
             return target.ToString();
         }
     }

@@ -46,7 +46,7 @@ namespace MIBERA.Workflow.Activities {
         }
 
         internal static IDocument Document(Activity activity) {
-            return ((IDocument)(Get(activity, "Document")));
+            return (IDocument)Get(activity, "Document");
         }
     }
 
@@ -123,7 +123,7 @@ namespace MIBERA.Workflow.Activities {
 
     public class InitiatorActivity : Activity {
         protected override void Execute() {
-            RootWorkflow.Document(this).SetHolder(((string)(RootWorkflow.Get(this, "Initiator"))), null, null);
+            RootWorkflow.Document(this).SetHolder((string)RootWorkflow.Get(this, "Initiator"), null, null);
         }
     }
 
@@ -144,7 +144,7 @@ namespace MIBERA.Workflow.Activities {
         }
 
         protected override void OnInvoked(EventArgs e) {
-            this.Document = ((DocumentEventArgs)(e)).Document;
+            this.Document = ((DocumentEventArgs)e).Document;
         }
     }
 
